@@ -1,0 +1,10 @@
+namespace jalteNo.AuthoringTool.Mementos
+{
+    using Common.UndoRedo;
+    using DevComponents.AdvTree;
+
+    internal abstract class NodeMemento : IMemento<Node>
+    {
+        public abstract IMemento<Node> Restore(Node target);
+    }
+}

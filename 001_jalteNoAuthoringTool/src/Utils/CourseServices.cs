@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Xml;
+using DevComponents.AdvTree;
+using jalteNo.AuthoringTool.DataLayer;
+using jalteNo.AuthoringTool.DataLayer.Pages;
+
+namespace jalteNo.AuthoringTool.Utils
+{
+    class CourseServices
+    {
+        internal static string MakePathsRelativeToMediaFolder(string content)
+        {
+            content = content.Replace(Globals.ContentFolderPath + Path.DirectorySeparatorChar, string.Empty);
+            Uri uri = new Uri(Globals.ContentFolderPath, false);
+            content = content.Replace(uri.AbsoluteUri + Path.AltDirectorySeparatorChar, string.Empty);
+            uri = new Uri(Globals.ContentFolderPath, true);
+            content = content.Replace(uri.AbsoluteUri + Path.AltDirectorySeparatorChar, string.Empty);
+            return content;
+        }
+
+        internal static Node GetNode(Page page)
+        {
+            Node node = new Node();
+            node.Editable = false;
+            node.Tag = page;
+            node.Image = page.ContributeImage;
+            Cell cell = new Cell();
+            cell.Images.Image = page.NavigationImage;
+            cell.Text = page.Title;
+            node.Cells.Add(cell);
+            return node;
+        }
+
+        internal static void AddChildNodes(XmlNodeList nodePages, Node treeNode)
+        {
+            if (nodePages == null)
+                return;
+            foreach (XmlNode nodePage in nodePages)
+            {
+                Page page = new Page();
+                page.Title = nodePage.Attributes["title"] != null ? nodePage.Attributes["title"].InnerText : string.Empty;
+                page.HtmlFileName = nodePage.Attributes["fileName"] != null ? nodePage.Attributes["fileName"].InnerText : string.Empty;
+                var pageType = nodePage.Attributes["type"] != null ? nodePage.Attributes["type"].InnerText : string.Empty;
+                page.PageType = (PageType)Enum.Parse(typeof(PageType), pageType);
+                page.Id = nodePage.Attributes["id"] != null ? nodePage.Attributes["id"].InnerText : string.Empty;
+                page.ContributeText = nodePage.Attributes["contribute"] != null ? nodePage.Attributes["contribute"].InnerText : string.Empty;
+                page.ContributeScore = nodePage.Attributes["contributeScore"] != null ? Convert.ToInt32(nodePage.Attributes["contributeScore"].InnerText) : 0;
+                page.ContributePercent = nodePage.Attributes["contributePercentage"] != null ? Convert.ToInt32(nodePage.Attributes["contributePercentage"].InnerText) : 0;
+                page.NavigationText = nodePage.Attributes["nav"] != null ? nodePage.Attributes["nav"].InnerText : string.Empty;
+                page.Template = nodePage.Attributes["template"] != null ? nodePage.Attributes["template"].InnerText : string.Empty;
+                Node node = GetNode(page);
+                treeNode.Nodes.Add(node);
+
+                // add any children to treenode
+                AddChildNodes(nodePage.SelectNodes("page"), node);
+            }
+        }
+
+
+        internal static void SavePageXml(Node rootNode)
+        {
+            XmlDocument xmlOut = new XmlDocument();
+            XmlDeclaration xmlDeclaration = xmlOut.CreateXmlDeclaration("1.0", "UTF-8", null);
+            xmlOut.AppendChild(xmlDeclaration);
+
+            XmlElement rootElement = xmlOut.CreateElement("sco");
+            xmlOut.AppendChild(rootElement);
+
+            SavePages(rootNode, rootElement, xmlOut);
+
+            xmlOut.Save(Globals.PagesXmlPath);
+        }
+
+        private static void SavePages(Node node, XmlElement element, XmlDocument doc)
+        {
+            foreach (Node var in node.Nodes)
+            {
+                XmlElement element2 = null;
+                if (var.Tag is Page)
+                {
+                    Page page = var.Tag as Page;
+                    element2 = doc.CreateElement("page");
+                    element2.SetAttribute("title", page.Title);
+                    element2.SetAttribute("fileName", page.HtmlFileName);
+                    element2.SetAttribute("type", page.PageType.ToString());
+                    element2.SetAttribute("id", page.Id);
+                    element2.SetAttribute("contribute", page.ContributeText);
+                    element2.SetAttribute("contributeScore", page.ContributeScore.ToString());
+                    element2.SetAttribute("contributePercentage", page.ContributePercent.ToString());
+                    element2.SetAttribute("nav", page.NavigationText);
+                    element2.SetAttribute("template", page.Template);
+                    element.AppendChild(element2);
+                }
+                SavePages(var, element2 ?? element, doc);
+            }
+
+        }
+
+        internal static void CopyFiles(string coursePath, string selectedPath)
+        {
+            CourseUtil.CopyDirectory(new DirectoryInfo(coursePath), new DirectoryInfo(selectedPath));
+        }
+    }
+}
