@@ -1,6 +1,5 @@
 using jalteNo.AuthoringTool.DataLayer.Pages;
 using DevComponents.AdvTree;
-using jalteNo.AuthoringTool.DataLayer.Assessment;
 
 namespace jalteNo.AuthoringTool
 {

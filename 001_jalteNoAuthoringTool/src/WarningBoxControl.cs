@@ -27,7 +27,7 @@ namespace jalteNo.AuthoringTool
             }
             control.Text = " " + message;
             control.AutoCloseTimeout = autoCloseTimeOut;
-            control.Image = Resources.Info16x16;
+            control.Image = Properties.Resources.Info16x16;
             control.Visible = true;
         }
     }

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.Controls;
 using jalteNo.AuthoringTool;
 using jalteNo.AuthoringTool.Resources;
 using jalteNo.AuthoringTool.Utils;
-using jalteNo.AuthoringTool.Code;
 
 namespace jalteNo.AuthoringTool.BaseControls
 {

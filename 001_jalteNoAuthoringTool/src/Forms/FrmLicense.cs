@@ -73,7 +73,7 @@ namespace jalteNo.AuthoringTool.Forms
                     var sLicenseKey = txtLicenseKey.Text;
                     if (txtLicenseKey.MaskFull)
                     {
-                        string sUrl = string.Format("https://www.plimus.com/jsp/validateKey.jsp?action=REGISTER&productId={0}&key={1}&uniqueMachineId={2}",
+                        string sUrl = string.Format(Resources.Settings.Default.LicenseServerUrl + "?action=REGISTER&productId={0}&key={1}&uniqueMachineId={2}",
                                                     "PLIMUS_PRODUCT_ID", sLicenseKey, LicenseInfo.MachineId);
 
                         LicenseResponse response = LicenseResponse.GetResponse(sUrl);
@@ -81,8 +81,7 @@ namespace jalteNo.AuthoringTool.Forms
                         {
                             switch (response.Status)
                             {
-                                case EStatus.RegistrationOk:
-                                case EStatus.EvaluationOk:
+                                case EStatus.SUCCESS:
                                     IsolatedStorageSettings.Default.LicenseKey = sLicenseKey;
                                     IsolatedStorageSettings.Default.LicenseInfo = 0u;
                                     IsolatedStorageSettings.Default.Save();
@@ -90,7 +89,7 @@ namespace jalteNo.AuthoringTool.Forms
 
                                     WarningBoxControl.WriteMessage(Resources.StringResources.ApplicationRegisteredSuccessfully, 5);
                                     break;
-                                case EStatus.InvalidUser:
+                                case EStatus.ERROR_INVALIDMACHINE:
                                     MsgManager.Instance.Error(Resources.StringResources.LicenseKeyInvalidMachine,
                                                               Resources.StringResources.LicenseKeyInvalidMachine);
                                     break;

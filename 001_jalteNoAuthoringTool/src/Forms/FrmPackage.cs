@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using jalteNo.AuthoringTool.BaseControls;
 using jalteNo.AuthoringTool.DataLayer;
-using jalteNo.AuthoringTool.DataLayer.Assessment;
 using jalteNo.AuthoringTool.DataLayer.Pages;
 using jalteNo.AuthoringTool.Packaging;
 using jalteNo.AuthoringTool.Properties;

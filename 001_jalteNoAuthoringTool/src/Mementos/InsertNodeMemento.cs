@@ -1,6 +1,5 @@
 using System;
 using DevComponents.AdvTree;
-using jalteNo.AuthoringTool.DataLayer.Assessment;
 using jalteNo.AuthoringTool.DataLayer.Pages;
 using jalteNo.AuthoringTool.UndoRedo;
 using jalteNo.AuthoringTool.Utils;

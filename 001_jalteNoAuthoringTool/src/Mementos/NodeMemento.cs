@@ -1,6 +1,6 @@
 namespace jalteNo.AuthoringTool.Mementos
 {
-    using Common.UndoRedo;
+    using global::Common.UndoRedo;
     using DevComponents.AdvTree;
 
     internal abstract class NodeMemento : IMemento<Node>

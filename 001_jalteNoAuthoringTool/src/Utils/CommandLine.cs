@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using jalteNo.AuthoringTool.Forms;
 using Common.MessageManager;
 using jalteNo.AuthoringTool.Utils;
-using jalteNo.AuthoringTool.Utils.Exceptions;
 using jalteNo.AuthoringTool.DataLayer;
 using jalteNo.AuthoringTool.Licensing;
 

@@ -19,7 +19,7 @@ namespace jalteNo.AuthoringTool.Utils
 				{
 					string registrationKey = IsolatedStorageSettings.Default.LicenseKey;
 
-					string url = string.Format("https://www.plimus.com/jsp/validateKey.jsp?action=VALIDATE&productId={0}&key={1}&uniqueMachineId={2}", "YOUR_PRODUCT_ID", registrationKey, LicenseInfo.MachineId);
+					string url = string.Format(Resources.Settings.Default.LicenseServerUrl + "?action=VALIDATE&productId={0}&key={1}&uniqueMachineId={2}", "YOUR_PRODUCT_ID", registrationKey, LicenseInfo.MachineId);
 
 					LicenseResponse response = null;
 					try

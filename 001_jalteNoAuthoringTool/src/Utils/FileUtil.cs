@@ -2,7 +2,6 @@ using System.IO;
 using DevComponents.AdvTree;
 using jalteNo.AuthoringTool.DataLayer.Pages;
 using Common.MessageManager;
-using jalteNo.AuthoringTool.DataLayer.Project;
 
 namespace jalteNo.AuthoringTool.Utils
 {

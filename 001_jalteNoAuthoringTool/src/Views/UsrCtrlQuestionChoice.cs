@@ -10,7 +10,7 @@ namespace jalteNo.AuthoringTool.Views
     using jalteNo.AuthoringTool.Forms;
     using jalteNo.AuthoringTool.Resources;
 
-    using DataLayer;
+    using global::DataLayer;
 
     #endregion
 

@@ -93,7 +93,7 @@ namespace jalteNo.AuthoringTool.Views
             // 
             // bindingSourceQuestion
             // 
-            this.bindingSourceQuestion.DataSource = typeof(DataLayer.Question);
+            this.bindingSourceQuestion.DataSource = typeof(global::DataLayer.Question);
             // 
             // txtFeedbackIncorrect
             // 

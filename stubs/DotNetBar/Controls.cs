@@ -1,0 +1,188 @@
+// Stand-in for the DevComponents DotNetBar controls (commercial suite, no registry serves it):
+// Windows Forms controls with the members the program touches; styling is kept and ignored.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class CheckBoxX : CheckBox
+    {
+        private readonly ElementStyle backgroundStyle = new ElementStyle();
+        private eCheckBoxStyle checkBoxStyle;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public ElementStyle BackgroundStyle
+        {
+            get { return backgroundStyle; }
+        }
+
+        public object CheckValue { get; set; }
+
+        /// <summary>With RadioButton, checking this box unchecks its radio siblings and a click never unchecks it.</summary>
+        public eCheckBoxStyle CheckBoxStyle
+        {
+            get { return checkBoxStyle; }
+            set
+            {
+                checkBoxStyle = value;
+                AutoCheck = value != eCheckBoxStyle.RadioButton;
+            }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = TextMarkup.ToPlainText(value); }
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (checkBoxStyle == eCheckBoxStyle.RadioButton)
+                Checked = true;
+            base.OnClick(e);
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            if (checkBoxStyle == eCheckBoxStyle.RadioButton && Checked && Parent != null)
+            {
+                foreach (Control sibling in Parent.Controls)
+                {
+                    CheckBoxX radio = sibling as CheckBoxX;
+                    if (radio != null && radio != this && radio.checkBoxStyle == eCheckBoxStyle.RadioButton)
+                        radio.Checked = false;
+                }
+            }
+            base.OnCheckedChanged(e);
+        }
+    }
+
+    /// <summary>Settings of the custom button shown beside a TextBoxX.</summary>
+    public class InputButtonSettings
+    {
+        private readonly Button button;
+
+        internal InputButtonSettings(Button button)
+        {
+            this.button = button;
+        }
+
+        public string Text
+        {
+            get { return button.Text; }
+            set { button.Text = value; }
+        }
+
+        public bool Visible
+        {
+            get { return button.Visible; }
+            set { button.Visible = value; }
+        }
+
+        public eShortcut Shortcut { get; set; }
+    }
+
+    public class TextBoxX : TextBox
+    {
+        private readonly ElementStyle border = new ElementStyle();
+        private readonly InputButtonSettings buttonCustom;
+
+        public TextBoxX()
+        {
+            Button button = new Button { Dock = DockStyle.Right, Width = 60, Visible = false, Cursor = Cursors.Default };
+            button.Click += (sender, e) => OnButtonCustomClick(e);
+            Controls.Add(button);
+            buttonCustom = new InputButtonSettings(button);
+        }
+
+        public event EventHandler ButtonCustomClick;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public ElementStyle Border
+        {
+            get { return border; }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public InputButtonSettings ButtonCustom
+        {
+            get { return buttonCustom; }
+        }
+
+        protected virtual void OnButtonCustomClick(EventArgs e)
+        {
+            if (ButtonCustomClick != null)
+                ButtonCustomClick(this, e);
+        }
+    }
+
+    public class MaskedTextBoxAdv : MaskedTextBox
+    {
+        private readonly ElementStyle backgroundStyle = new ElementStyle();
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public ElementStyle BackgroundStyle
+        {
+            get { return backgroundStyle; }
+        }
+    }
+
+    public class DataGridViewX : DataGridView
+    {
+        public bool HighlightSelectedColumnHeaders { get; set; }
+    }
+
+    /// <summary>A bar showing an image and a text, hidden again after AutoCloseTimeout seconds.</summary>
+    public class WarningBox : Panel
+    {
+        private readonly PictureBox picture = new PictureBox { Dock = DockStyle.Left, Width = 20, SizeMode = PictureBoxSizeMode.CenterImage };
+        private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
+        private readonly Timer timer = new Timer();
+
+        public WarningBox()
+        {
+            BackColor = Color.LightYellow;
+            Controls.Add(label);
+            Controls.Add(picture);
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                Visible = false;
+            };
+        }
+
+        public int AutoCloseTimeout { get; set; }
+
+        public override string Text
+        {
+            get { return label.Text; }
+            set { label.Text = value; }
+        }
+
+        public Image Image
+        {
+            get { return picture.Image; }
+            set { picture.Image = value; }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            timer.Stop();
+            if (Visible && AutoCloseTimeout > 0)
+            {
+                timer.Interval = AutoCloseTimeout * 1000;
+                timer.Start();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                timer.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
