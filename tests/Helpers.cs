@@ -67,7 +67,13 @@ namespace jalteNo.AuthoringTool.Tests
         /// <summary>Clicks the control as the user would, on a form that is not shown.</summary>
         public static void ClickAsUser(this Control control)
         {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            control.Invoke("OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Raises one of the control's events through its protected On... method, as its window would.</summary>
+        public static void Invoke(this Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
     }
 }

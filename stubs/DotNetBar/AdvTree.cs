@@ -124,9 +124,9 @@ namespace DevComponents.AdvTree
         public Node()
         {
             View.Tag = this;
+            Nodes = new NodeCollection(this, View.Nodes);
             Cells = new CellCollection(this);
             Cells.Add(new Cell());
-            Nodes = new NodeCollection(this, View.Nodes);
         }
 
         public NodeCollection Nodes { get; private set; }

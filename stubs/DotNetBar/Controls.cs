@@ -132,6 +132,18 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         public bool HighlightSelectedColumnHeaders { get; set; }
+
+        /// <summary>
+        /// Mono's grid moves to its new row when the bound list grows before the grid has a row for the item,
+        /// and takes that for the user adding a row (adding another item): that move is left out.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            System.Collections.IList list = DataSource as System.Collections.IList;
+            if (list != null && rowIndex >= 0 && rowIndex == NewRowIndex && rowIndex < list.Count)
+                return false;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
     }
 
     /// <summary>A bar showing an image and a text, hidden again after AutoCloseTimeout seconds.</summary>
