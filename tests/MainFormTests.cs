@@ -238,5 +238,47 @@ namespace jalteNo.AuthoringTool.Tests
             Assert.Contains(string.Format(StringResources.InvalidSCORMInteractionId, 256), log.Messages.Last().Content);
             Assert.Equal(pagesXml, File.ReadAllText(Globals.PagesXmlPath));
         }
+   
+        private static void ChooseFromMenu(Control control, string item)
+        {
+            control.ContextMenuStrip.Invoke("OnOpening", new CancelEventArgs());
+            control.ContextMenuStrip.Items[item].PerformClick();
+        }
+
+        [Fact]
+        public void TextBoxMenuEditsTheText()
+        {
+            CustomTextBox prompt = Select<UsrCtrlTrueFalseType>(form.AddPage(PageType.QuestionTF)).Find<CustomTextBox>("txtPrompt");
+            prompt.Text = "Is 1 < 2? Yes";
+            ChooseFromMenu(prompt, "btnSelectAll");
+            Assert.Equal(prompt.Text, prompt.SelectedText);
+            ChooseFromMenu(prompt, "btnEncode");
+            Assert.Equal("Is 1 &lt; 2? Yes", prompt.Text);
+
+            prompt.Select(prompt.Text.Length - 4, 4);
+            ChooseFromMenu(prompt, "btnDelete");
+            Assert.Equal("Is 1 &lt; 2?", prompt.Text);
+
+            prompt.ReadOnly = true;
+            prompt.SelectAll();
+            ChooseFromMenu(prompt, "btnEncode");
+            Assert.Equal("Is 1 &lt; 2?", prompt.Text);
+        }
+
+        [Fact]
+        public void GridMenuDeletesTheChoiceWithItsFeedback()
+        {
+            UsrCtrlQuestionChoice choice = Select<UsrCtrlQuestionChoice>(form.AddPage(PageType.QuestionChoice));
+            CustomDataGridView choices = choice.Find<CustomDataGridView>("dgChoices");
+            BindingList<Choice> choiceList = (BindingList<Choice>)choices.DataSource;
+            choiceList.AddNew().Value = "Red";
+            choiceList.AddNew().Value = "Blue";
+            choices.ClearSelection();
+            choices.Rows[0].Cells[1].Selected = true;
+
+            ChooseFromMenu(choices, "btnDeleteGridRow");
+            Assert.Equal(new[] { "Blue" }, choiceList.Select(c => c.Value));
+            Assert.Single(choice.Question.Feedbacks);
+        }
     }
 }

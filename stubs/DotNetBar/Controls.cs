@@ -144,6 +144,37 @@ namespace DevComponents.DotNetBar.Controls
                 return false;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
+
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BoundRowCollection(this);
+        }
+
+        /// <summary>
+        /// Mono's grid removes a row of a bound grid without its item: the item is removed from the list, and the grid follows.
+        /// </summary>
+        private class BoundRowCollection : DataGridViewRowCollection
+        {
+            public BoundRowCollection(DataGridView grid)
+                : base(grid)
+            {
+            }
+
+            public override void RemoveAt(int index)
+            {
+                System.Collections.IList list = DataGridView.DataSource as System.Collections.IList;
+                object item = this[index].DataBoundItem;
+                if (list != null && item != null && list.Contains(item))
+                    list.Remove(item);
+                else
+                    base.RemoveAt(index);
+            }
+
+            public override void Remove(DataGridViewRow dataGridViewRow)
+            {
+                RemoveAt(dataGridViewRow.Index);
+            }
+        }
     }
 
     /// <summary>A bar showing an image and a text, hidden again after AutoCloseTimeout seconds.</summary>
