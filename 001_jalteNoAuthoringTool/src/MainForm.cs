@@ -66,8 +66,10 @@ namespace jalteNo.AuthoringTool
             {
                 using (FrmLicense frmLicense = new FrmLicense())
                 {
+                    // Closing it without OK ends the program: FrmLicense exits the application,
+                    // which under Mono also disposes this form and leaves its message loop waiting.
                     if (frmLicense.ShowDialog(this) != DialogResult.OK)
-                        return;
+                        Environment.Exit(0);
                 }
             }
             System.Timers.Timer licenseCheckTimer = new System.Timers.Timer(10000);

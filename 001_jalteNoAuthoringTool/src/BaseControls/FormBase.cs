@@ -12,9 +12,29 @@ namespace jalteNo.AuthoringTool.BaseControls
             CloseEnabled = true;
         }
 
+        private bool closing;
+
         /// <summary>
         /// Whether the user may close the form now.
         /// </summary>
         public bool CloseEnabled { get; set; }
+
+        /// <summary>
+        /// Mono's Application.Exit, called from a FormClosing handler, closes the closing form again: that closing is left out.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (closing)
+                return;
+            closing = true;
+            try
+            {
+                base.OnFormClosing(e);
+            }
+            finally
+            {
+                closing = false;
+            }
+        }
     }
 }
