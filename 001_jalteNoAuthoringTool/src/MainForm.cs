@@ -37,7 +37,6 @@ namespace jalteNo.AuthoringTool
         private Language language;
         private UndoRedoHistory<Node> history;
         private Page shownPage;
-        private bool changed;
         private bool changingTree;
 
         public MainForm()
@@ -123,7 +122,6 @@ namespace jalteNo.AuthoringTool
             advTree.Nodes.Add(root);
             root.Expanded = true;
             advTree.SelectedNode = root;
-            ShowNode(root);
             SetChanged(false);
         }
 
@@ -184,9 +182,8 @@ namespace jalteNo.AuthoringTool
             return pageType >= PageType.QuestionTF && pageType <= PageType.Test;
         }
 
-        private void SetChanged(bool value)
+        private void SetChanged(bool changed)
         {
-            changed = value;
             Text = Resources.StringResources.ApplicationName + (language == null ? string.Empty : " - " + language.Title) + (changed ? " *" : string.Empty);
             bool courseOpen = course != null;
             menuSave.Enabled = menuCreatePackages.Enabled = menuAddPage.Enabled = menuDeletePage.Enabled = courseOpen;
@@ -253,12 +250,12 @@ namespace jalteNo.AuthoringTool
             try
             {
                 change();
+                advTree.SelectedNode = select;
             }
             finally
             {
                 changingTree = false;
             }
-            advTree.SelectedNode = select;
             ShowNode(select);
             SetChanged(true);
         }

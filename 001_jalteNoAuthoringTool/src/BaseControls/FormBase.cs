@@ -7,12 +7,12 @@ namespace jalteNo.AuthoringTool.BaseControls
     /// </summary>
     public class FormBase : Form
     {
+        private bool closing;
+
         public FormBase()
         {
             CloseEnabled = true;
         }
-
-        private bool closing;
 
         /// <summary>
         /// Whether the user may close the form now.

@@ -5,7 +5,6 @@ namespace Common.MessageManager
 {
     public enum EMessageType
     {
-        Info,
         Warning,
         Danger,
         Fatal
