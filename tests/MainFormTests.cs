@@ -218,6 +218,7 @@ namespace jalteNo.AuthoringTool.Tests
                 Assert.Equal(new[] { true, true }, questions[2].Choices.Select(c => c.Correct));
                 Assert.Equal("Match them", questions[3].Prompt);
                 Assert.Equal(new[] { "dgColB1", "dgColB2" }, questions[3].ChoicesB.Select(c => c.Value));
+                Assert.Equal(new[] { PageType.QuestionTF, PageType.QuestionChoice, PageType.QuestionChoiceMultiple, PageType.QuestionMatching }, questions.Select(q => q.Type).ToArray());
             }
         }
 
@@ -265,6 +266,35 @@ namespace jalteNo.AuthoringTool.Tests
             Assert.Equal("Is 1 &lt; 2?", prompt.Text);
         }
 
+        /// <summary>Types into the grid's new row as the grid takes the user's typing: current cell there, begin edit, the text, end edit.</summary>
+        private static void TypeIntoNewRow(DataGridView grid, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[column];
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = text;
+            Assert.True(grid.EndEdit());
+        }
+
+        [Fact]
+        public void ChoicesTypedIntoTheNewRowGoIntoTheirOwnItems()
+        {
+            UsrCtrlQuestionChoice choice = Select<UsrCtrlQuestionChoice>(form.AddPage(PageType.QuestionChoice));
+            CustomDataGridView choices = choice.Find<CustomDataGridView>("dgChoices");
+            foreach (string city in new[] { "Sydney", "Melbourne", "Canberra" })
+                TypeIntoNewRow(choices, "colText", city);
+            choices.CurrentCell = choices.Rows[2].Cells[0];
+            choices.Invoke("OnCellContentClick", new DataGridViewCellEventArgs(0, 2));
+            Assert.Equal(new[] { "Sydney", "Melbourne", "Canberra" }, choice.Question.Choices.Select(c => c.Value));
+            Assert.Equal(new[] { false, false, true }, choice.Question.Choices.Select(c => c.Correct));
+            Assert.Equal(3, choice.Question.Feedbacks.Count);
+
+            UsrCtrlQuestionMatching matching = Select<UsrCtrlQuestionMatching>(form.AddPage(PageType.QuestionMatching));
+            TypeIntoNewRow(matching.Find<CustomDataGridView>("dgColA"), "colTextA", "France");
+            TypeIntoNewRow(matching.Find<CustomDataGridView>("dgColB"), "colTextB", "Paris");
+            Assert.Equal(new[] { "France" }, matching.Question.ChoicesA.Select(c => c.Value));
+            Assert.Equal(new[] { "Paris" }, matching.Question.ChoicesB.Select(c => c.Value));
+        }
+
         [Fact]
         public void GridMenuDeletesTheChoiceWithItsFeedback()
         {
@@ -272,12 +302,20 @@ namespace jalteNo.AuthoringTool.Tests
             CustomDataGridView choices = choice.Find<CustomDataGridView>("dgChoices");
             BindingList<Choice> choiceList = (BindingList<Choice>)choices.DataSource;
             choiceList.AddNew().Value = "Red";
+            choiceList.AddNew().Value = "Green";
             choiceList.AddNew().Value = "Blue";
             choices.ClearSelection();
             choices.Rows[0].Cells[1].Selected = true;
 
             ChooseFromMenu(choices, "btnDeleteGridRow");
-            Assert.Equal(new[] { "Blue" }, choiceList.Select(c => c.Value));
+            Assert.Equal(new[] { "Green", "Blue" }, choiceList.Select(c => c.Value));
+            Assert.Equal(2, choice.Question.Feedbacks.Count);
+
+            choices.CurrentCell = choices.Rows[1].Cells[1];
+            choices.ClearSelection();
+            choices.CurrentCell.Selected = true;
+            ChooseFromMenu(choices, "btnDeleteGridRow");
+            Assert.Equal(new[] { "Green" }, choiceList.Select(c => c.Value));
             Assert.Single(choice.Question.Feedbacks);
         }
     }

@@ -134,15 +134,37 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; }
 
         /// <summary>
-        /// Mono's grid moves to its new row when the bound list grows before the grid has a row for the item,
-        /// and takes that for the user adding a row (adding another item): that move is left out.
+        /// Mono's grid adds an item to the bound list whenever its current cell comes onto the new row, also when it moves
+        /// there itself (the list growing, the row above deleted), and its own moves that follow cancel the item again:
+        /// that is left out, and the new row's item is added when the user begins to edit that row or clicks its check box or image.
         /// </summary>
-        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            System.Collections.IList list = DataSource as System.Collections.IList;
-            if (list != null && rowIndex >= 0 && rowIndex == NewRowIndex && rowIndex < list.Count)
-                return false;
-            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
+        public override bool BeginEdit(bool selectAll)
+        {
+            AddNewRowItem();
+            return base.BeginEdit(selectAll);
+        }
+
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && (Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || Columns[e.ColumnIndex] is DataGridViewImageColumn))
+                AddNewRowItem();
+            base.OnCellContentClick(e);
+        }
+
+        /// <summary>Adds the item of the new row the current cell is on; the grid shows it in that row, above a new one.</summary>
+        private void AddNewRowItem()
+        {
+            System.ComponentModel.IBindingList list = DataSource as System.ComponentModel.IBindingList;
+            if (list != null && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && NewRowIndex == list.Count)
+            {
+                int columnIndex = CurrentCell.ColumnIndex;
+                list.AddNew();
+                CurrentCell = Rows[list.Count - 1].Cells[columnIndex];
+            }
         }
 
         protected override DataGridViewRowCollection CreateRowsInstance()

@@ -210,6 +210,8 @@ namespace DevComponents.DotNetBar
             ContextMenuStrip strip = new ContextMenuStrip();
             strip.Opening += (sender, e) => OnOpening(control, item as ButtonItem, strip, e);
             control.ContextMenuStrip = strip;
+            // Mono's TextBox shows its built-in ContextMenu in place of the strip while one is set.
+            control.ContextMenu = null;
         }
 
         private static void OnOpening(Control control, ButtonItem item, ContextMenuStrip strip, CancelEventArgs e)

@@ -50,7 +50,7 @@ namespace jalteNo.AuthoringTool.Views
             this.tableLayoutPanel.ColumnCount = 2;
             this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel.Controls.Add(this.txtPrompt, 0, 0);
+            this.tableLayoutPanel.Controls.Add(this.txtPrompt, 0, 1);
             this.tableLayoutPanel.Controls.Add(this.txtFeedbackIncorrect, 0, 7);
             this.tableLayoutPanel.Controls.Add(this.labelX3, 0, 6);
             this.tableLayoutPanel.Controls.Add(this.linePrompt, 0, 0);

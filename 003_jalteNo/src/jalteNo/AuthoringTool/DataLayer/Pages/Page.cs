@@ -163,7 +163,7 @@ namespace jalteNo.AuthoringTool.DataLayer.Pages
                     case PageType.QuestionChoiceMultiple:
                     case PageType.QuestionMatching:
                         global::DataLayer.Content.QuestionPool qp = new global::DataLayer.Content.QuestionPool();
-                        qp.Questions.Add(new global::DataLayer.Question());
+                        qp.Questions.Add(new global::DataLayer.Question { Type = this.pageType });
                         test.QuestionPool.Add(qp);
                         break;
                     case PageType.Quiz:
