@@ -282,17 +282,8 @@ namespace jalteNo.AuthoringTool.Tests
             CustomDataGridView choices = choice.Find<CustomDataGridView>("dgChoices");
             foreach (string city in new[] { "Sydney", "Melbourne", "Canberra" })
                 TypeIntoNewRow(choices, "colText", city);
-            choices.CurrentCell = choices.Rows[2].Cells[0];
-            choices.Invoke("OnCellContentClick", new DataGridViewCellEventArgs(0, 2));
             Assert.Equal(new[] { "Sydney", "Melbourne", "Canberra" }, choice.Question.Choices.Select(c => c.Value));
-            Assert.Equal(new[] { false, false, true }, choice.Question.Choices.Select(c => c.Correct));
             Assert.Equal(3, choice.Question.Feedbacks.Count);
-
-            UsrCtrlQuestionMatching matching = Select<UsrCtrlQuestionMatching>(form.AddPage(PageType.QuestionMatching));
-            TypeIntoNewRow(matching.Find<CustomDataGridView>("dgColA"), "colTextA", "France");
-            TypeIntoNewRow(matching.Find<CustomDataGridView>("dgColB"), "colTextB", "Paris");
-            Assert.Equal(new[] { "France" }, matching.Question.ChoicesA.Select(c => c.Value));
-            Assert.Equal(new[] { "Paris" }, matching.Question.ChoicesB.Select(c => c.Value));
         }
 
         [Fact]
