@@ -22,11 +22,11 @@ namespace jalteNo.AuthoringTool.Tests
             using (Editor editor = new Editor())
             {
                 editor.LoadConfiguration(new ConfigSettings { ContentFolderPath = contentFolder });
-                editor.Text = "<p><img src=\"Media/a.png\"></p>";
+                editor.Text = "<p><img src=\"Media/a.png\" alt=\"Figure 1.2\"></p>";
 
                 string absolute = new Uri(Path.Combine(contentFolder, "Media", "a.png")).AbsoluteUri;
-                Assert.Contains("src=\"" + absolute + "\"", editor.Controls[0].Text);
-                Assert.Equal("<p><img src=\"Media/a.png\"></p>", editor.Text);
+                Assert.Contains("src=\"" + absolute + "\" alt=\"Figure 1.2\"", editor.Controls[0].Text);
+                Assert.Equal("<p><img src=\"Media/a.png\" alt=\"Figure 1.2\"></p>", editor.Text);
             }
         }
 

@@ -10,7 +10,7 @@ using Message = Common.MessageManager.Message;
 
 namespace jalteNo.AuthoringTool.Tests
 {
-    /// <summary>MsgManager's routing and the validation rules of the data classes.</summary>
+    /// <summary>MsgManager's routing, the validation rules of the data classes and page clones.</summary>
     public class MessageAndValidationTests
     {
         [Fact]
@@ -87,6 +87,24 @@ namespace jalteNo.AuthoringTool.Tests
             Assert.Equal(StringResources.SelectCorrectAnswer, page.Validate().ErrorContent);
             page.Title = string.Empty;
             Assert.Equal(StringResources.ProvidePageName, page.Validate().ErrorContent);
+        }
+
+        [Fact]
+        public void ClonedQuizPageKeepsItsTestsMessagesAndSettings()
+        {
+            Page quiz = new Page { PageType = PageType.Quiz, Test = new Test() };
+            quiz.InitTest();
+            quiz.Test.TimeLimit = 10;
+            quiz.Test.QuestionPool.Add(new QuestionPool());
+
+            Test clone = quiz.Clone().Test;
+            Assert.Equal(StringResources.QuizIntroductionDefaultMessage, clone.Introduction);
+            Assert.Equal(StringResources.QuizPassedDefaultMessage, clone.PassedMessage);
+            Assert.Equal(StringResources.QuizFailedDefaultMessage, clone.FailedMessage);
+            Assert.Equal(StringResources.QuizIncompeleteDefaultMessage, clone.IncompleteMessage);
+            Assert.Equal(StringResources.QuizCompletedDefaultMessage, clone.CompletedMessage);
+            Assert.Equal(10, clone.TimeLimit);
+            Assert.Single(clone.QuestionPool);
         }
     }
 }

@@ -114,6 +114,21 @@ namespace jalteNo.AuthoringTool.Tests
         }
 
         [Fact]
+        public void ManifestWithoutResourceGetsOneListingEveryFile()
+        {
+            using (TempFolder source = new TempFolder())
+            {
+                File.WriteAllText(Path.Combine(source.Path, "imsmanifest.xml"), "<manifest xmlns=\"http://www.imsproject.org/xsd/imscp_rootv1p1p2\"><organizations /></manifest>");
+                string archive;
+                Package.CreatePackage(new PackageInfo { ScormFolderName = source.Path, SchemaVersion = "1.2", CourseTitle = "Colours" }, out archive);
+                string[] entries;
+                XmlNode resource = Manifest(archive, out entries).DocumentElement["resource"];
+                File.Delete(archive);
+                Assert.Equal(entries.OrderBy(e => e), resource.ChildNodes.Cast<XmlElement>().Select(f => Uri.UnescapeDataString(f.GetAttribute("href"))).OrderBy(h => h));
+            }
+        }
+
+        [Fact]
         public void MissingScormSourceFolderIsNamed()
         {
             string archive;

@@ -35,8 +35,8 @@ namespace CKEditor
                             {
                                 try
                                 {                                    
-                                    // Process only values with extensions - no need to convert query string values
-                                    if (false == Path.HasExtension(nodeAttribute.Value))
+                                    // Process only source and value attributes with extensions - no need to convert query string values or texts
+                                    if ((nodeAttribute.Name != "src" && nodeAttribute.Name != "value") || false == Path.HasExtension(nodeAttribute.Value))
                                         continue;
                                     
                                     if (Uri.TryCreate(nodeAttribute.Value, UriKind.Relative, out uri) &&
@@ -87,8 +87,8 @@ namespace CKEditor
                             {
                                 try
                                 {                                    
-                                    // Process only values with extensions - no need to convert query string values
-                                    if (false == Path.HasExtension(nodeAttribute.Value))
+                                    // Process only source and value attributes with extensions - no need to convert query string values or texts
+                                    if ((nodeAttribute.Name != "src" && nodeAttribute.Name != "value") || false == Path.HasExtension(nodeAttribute.Value))
                                         continue;
                                     
                                     if (Uri.TryCreate(nodeAttribute.Value, UriKind.Absolute, out uri) && UriUtil.IsLocal(uri) )

@@ -51,10 +51,18 @@ namespace jalteNo.AuthoringTool.BaseControls
         {
             if (CommonControls.GetTextBoxContextMenu(e.Control) == null)
             {
-                ButtonItem textBoxContextMenu = CommonControls.SetTextBoxContextMenu(e.Control);
-                textBoxContextMenu.PopupOpen += new DotNetBarManager.PopupOpenEventHandler(contextMenuTextBox_PopupOpen);
+                contextMenuTextBox = CommonControls.SetTextBoxContextMenu(e.Control);
+                contextMenuTextBox.PopupOpen += new DotNetBarManager.PopupOpenEventHandler(contextMenuTextBox_PopupOpen);
             }
             
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            //the text box menu is shared by every text box: it no longer refers to this grid
+            if (disposing && contextMenuTextBox != null)
+                contextMenuTextBox.PopupOpen -= new DotNetBarManager.PopupOpenEventHandler(contextMenuTextBox_PopupOpen);
+            base.Dispose(disposing);
         }
 
         private void btnDeleteGridRow_Click(object sender, EventArgs e)

@@ -41,6 +41,7 @@ namespace jalteNo.AuthoringTool.BaseControls
             form.HtmlText = this.Text;
             if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 this.Text = form.HtmlText;
+            form.Dispose();
         }
 
         private void InitializeComponent()

@@ -97,18 +97,18 @@ namespace jalteNo.AuthoringTool.Forms
 
         private void backgroundWorkerPackage_DoWork(object sender, DoWorkEventArgs e)
         {
-            //Delete the previously created package files.
-            try
+            //Delete the previously created package files, each on its own.
+            foreach (String zipFilePath in new String[] { Globals.SCORM2004FirstEditionZipFilePath, Globals.SCORM2004SecondEditionZipFilePath,
+                Globals.SCORM2004ThirdEditionZipFilePath, Globals.SCORM2004FourthEditionZipFilePath, Globals.SCORM12ZipFilePath })
             {
-                File.Delete(Globals.SCORM2004FirstEditionZipFilePath);
-                File.Delete(Globals.SCORM2004SecondEditionZipFilePath);
-                File.Delete(Globals.SCORM2004ThirdEditionZipFilePath);
-                File.Delete(Globals.SCORM2004FourthEditionZipFilePath);
-                File.Delete(Globals.SCORM12ZipFilePath);
-            }
-            catch (Exception ex)
-            {
-                BeginInvoke(new MethodInvoker(() => MsgManager.Instance.Error(ex.Message, ex.ToString())));
+                try
+                {
+                    File.Delete(zipFilePath);
+                }
+                catch (Exception ex)
+                {
+                    BeginInvoke(new MethodInvoker(() => MsgManager.Instance.Error(ex.Message, ex.ToString())));
+                }
             }
                 
             //Create Package.

@@ -24,78 +24,85 @@ namespace jalteNo.AuthoringTool.Packaging
 
             string tempFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(tempFolder);
-           //prepare the folder
-            CourseUtil.CopyDirectory(new DirectoryInfo(sourceFolder), new DirectoryInfo(tempFolder));
-           //copy the course
-            CourseUtil.CopyDirectory(new DirectoryInfo(Globals.CourseFolderPath), new DirectoryInfo(tempFolder));
+            string archName;
+            try
+            {
+               //prepare the folder
+                CourseUtil.CopyDirectory(new DirectoryInfo(sourceFolder), new DirectoryInfo(tempFolder));
+               //copy the course
+                CourseUtil.CopyDirectory(new DirectoryInfo(Globals.CourseFolderPath), new DirectoryInfo(tempFolder));
 
-            XmlDocument xmlDocument = new XmlDocument();
-            xmlDocument.XmlResolver = null;
-            string manifestPath = Path.Combine(tempFolder, "imsmanifest.xml");
-            xmlDocument.Load(manifestPath);
-            var schemaVersion = xmlDocument.GetElementsByTagName("schemaversion");
-            if (schemaVersion.Count > 0)
-            {
-                schemaVersion[0].InnerText = packageInfo.SchemaVersion;
-            }
-            var title = xmlDocument.GetElementsByTagName("title");
+                XmlDocument xmlDocument = new XmlDocument();
+                xmlDocument.XmlResolver = null;
+                string manifestPath = Path.Combine(tempFolder, "imsmanifest.xml");
+                xmlDocument.Load(manifestPath);
+                var schemaVersion = xmlDocument.GetElementsByTagName("schemaversion");
+                if (schemaVersion.Count > 0)
+                {
+                    schemaVersion[0].InnerText = packageInfo.SchemaVersion;
+                }
+                var title = xmlDocument.GetElementsByTagName("title");
 
-            foreach (XmlNode node in title)
-            {
-                node.InnerText = packageInfo.CourseTitle;
-            }
-            var manifestTitles = xmlDocument.GetElementsByTagName("imsmd:title");
-            foreach (XmlNode node in manifestTitles)
-            {
-                node.InnerText = packageInfo.CourseTitle;
-            }
-            var description = xmlDocument.GetElementsByTagName("description");
-            if (description.Count > 0)
-            {
-                description[0].InnerText = packageInfo.CourseDescription;
-            }
-            var manifestDescription = xmlDocument.GetElementsByTagName("imsmd:description");
-            if (manifestDescription.Count > 0)
-            {
-                manifestDescription[0].InnerText = packageInfo.CourseDescription;
-            }
-           //set all courseFiles
+                foreach (XmlNode node in title)
+                {
+                    node.InnerText = packageInfo.CourseTitle;
+                }
+                var manifestTitles = xmlDocument.GetElementsByTagName("imsmd:title");
+                foreach (XmlNode node in manifestTitles)
+                {
+                    node.InnerText = packageInfo.CourseTitle;
+                }
+                var description = xmlDocument.GetElementsByTagName("description");
+                if (description.Count > 0)
+                {
+                    description[0].InnerText = packageInfo.CourseDescription;
+                }
+                var manifestDescription = xmlDocument.GetElementsByTagName("imsmd:description");
+                if (manifestDescription.Count > 0)
+                {
+                    manifestDescription[0].InnerText = packageInfo.CourseDescription;
+                }
+               //set all courseFiles
            
-            var resource = xmlDocument.GetElementsByTagName("resource");
-            XmlNode resourceNode;
-            if (resource.Count > 0)
-            {
-                resourceNode = resource[0];
-            }
-            else
-            {
-                resourceNode = xmlDocument.CreateElement("resource");
-                xmlDocument.AppendChild(resourceNode);
-            }
+                var resource = xmlDocument.GetElementsByTagName("resource");
+                XmlNode resourceNode;
+                if (resource.Count > 0)
+                {
+                    resourceNode = resource[0];
+                }
+                else
+                {
+                    resourceNode = xmlDocument.CreateElement("resource", xmlDocument.DocumentElement.NamespaceURI);
+                    xmlDocument.DocumentElement.AppendChild(resourceNode);
+                }
 
-           string [] files = Directory.GetFiles(tempFolder, "*.*", SearchOption.AllDirectories);
+               string [] files = Directory.GetFiles(tempFolder, "*.*", SearchOption.AllDirectories);
 
-           Uri fileUri;
-           Uri folderUri = new Uri(tempFolder + Path.DirectorySeparatorChar);
-           XmlElement elementFile;
-           foreach (string file in files)
-           {
-               fileUri = folderUri.MakeRelativeUri(new Uri(file));
-               elementFile = xmlDocument.CreateElement("file", resourceNode.NamespaceURI);
+               Uri fileUri;
+               Uri folderUri = new Uri(tempFolder + Path.DirectorySeparatorChar);
+               XmlElement elementFile;
+               foreach (string file in files)
+               {
+                   fileUri = folderUri.MakeRelativeUri(new Uri(file));
+                   elementFile = xmlDocument.CreateElement("file", resourceNode.NamespaceURI);
                
-               elementFile.SetAttribute("href", fileUri.OriginalString);
-               resourceNode.AppendChild(elementFile);
-           }
+                   elementFile.SetAttribute("href", fileUri.OriginalString);
+                   resourceNode.AppendChild(elementFile);
+               }
 
-           xmlDocument.Save(manifestPath);
+               xmlDocument.Save(manifestPath);
 
-            string archName = Path.GetTempFileName();
-            ZipArchive archive = new ZipArchive(archName, FileAccess.Write);
-            archive.ZipDir(tempFolder);
-            //remove temporary directory
-            if (Directory.Exists(tempFolder))
+                archName = Path.GetTempFileName();
+                ZipArchive archive = new ZipArchive(archName, FileAccess.Write);
+                archive.ZipDir(tempFolder);
+            }
+            finally
             {
-                Directory.Delete(tempFolder, true);
+                //remove temporary directory
+                if (Directory.Exists(tempFolder))
+                {
+                    Directory.Delete(tempFolder, true);
+                }
             }
             archivePath = archName;
        }

@@ -64,6 +64,7 @@ namespace jalteNo.AuthoringTool.Views
                         sw.Write(editor.HtmlText);
                     }
                 }
+                editor.Dispose();
             }
             catch (Exception ex)
             {

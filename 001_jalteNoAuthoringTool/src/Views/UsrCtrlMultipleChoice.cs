@@ -23,8 +23,9 @@ namespace jalteNo.AuthoringTool.Views
             get { return bindingSourceQuestion.DataSource as global::DataLayer.Question; }
             set
             {
+                if (Question != null)
+                    Question.Choices.ListChanged -= Choices_ListChanged;
                 bindingSourceQuestion.DataSource = value;
-                value.Choices.ListChanged -= Choices_ListChanged;
                 dgChoices.DataSource = value.Choices;
                 value.Choices.ListChanged += Choices_ListChanged;
             }
@@ -65,6 +66,7 @@ namespace jalteNo.AuthoringTool.Views
                     (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value = frm.HtmlText;
                     PropertyChanged("QMultipleChoiceChoices");
                 }
+                frm.Dispose();
             }
             else if (e.ColumnIndex == colCorrect.Index)
             {

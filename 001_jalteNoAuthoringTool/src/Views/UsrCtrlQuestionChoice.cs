@@ -39,11 +39,14 @@ namespace jalteNo.AuthoringTool.Views
             get { return bindingSourceQuestion.DataSource as Question; }
             set
             {
+                if (Question != null)
+                {
+                    Question.Choices.ListChanged -= new ListChangedEventHandler(Choices_ListChanged);
+                    Question.Feedbacks.ListChanged -= new ListChangedEventHandler(Feedbacks_ListChanged);
+                }
                 bindingSourceQuestion.DataSource = value;
-                value.Choices.ListChanged -= new ListChangedEventHandler(Choices_ListChanged);
                 dgChoices.DataSource = value.Choices;
                 value.Choices.ListChanged += new ListChangedEventHandler(Choices_ListChanged);
-                value.Feedbacks.ListChanged -= new ListChangedEventHandler(Feedbacks_ListChanged);
                 dgFeedbacks.DataSource = value.Feedbacks;
                 value.Feedbacks.ListChanged += new ListChangedEventHandler(Feedbacks_ListChanged);
             }
@@ -92,6 +95,7 @@ namespace jalteNo.AuthoringTool.Views
                                 PropertyChanged("QChoiceChoices");
                             }
                         }
+                        editor.Dispose();
                     }
                 }
             }
@@ -111,6 +115,7 @@ namespace jalteNo.AuthoringTool.Views
                                 PropertyChanged("QChoiceChoices");
                             }
                         }
+                        editor.Dispose();
                     }
                 }
             }

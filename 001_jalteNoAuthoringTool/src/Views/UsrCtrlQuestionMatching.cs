@@ -30,9 +30,12 @@ namespace jalteNo.AuthoringTool.Views
             }
             set
             {
+                if (this.Question != null)
+                {
+                    this.Question.ChoicesA.ListChanged -= new ListChangedEventHandler(Choices_ListChanged);
+                    this.Question.ChoicesB.ListChanged -= new ListChangedEventHandler(Choices_ListChanged);
+                }
                 this.bindingSourceQuestion.DataSource = value;
-                value.ChoicesA.ListChanged -= new ListChangedEventHandler(Choices_ListChanged);
-                value.ChoicesB.ListChanged -= new ListChangedEventHandler(Choices_ListChanged);
                 this.dgColA.DataSource = value.ChoicesA;
                 this.dgColB.DataSource = value.ChoicesB;
                 value.ChoicesA.ListChanged += new ListChangedEventHandler(Choices_ListChanged);
@@ -90,6 +93,7 @@ namespace jalteNo.AuthoringTool.Views
                             PropertyChanged("QMatchingChoicesB");
                         }
                     }
+                    frmHtmlEditor.Dispose();
                 }
             }
             else if (sender.Equals(dgColB))
@@ -110,6 +114,7 @@ namespace jalteNo.AuthoringTool.Views
                             PropertyChanged("QMatchingChoicesB");
                         }
                     }
+                    frmHtmlEditor.Dispose();
                 }
             }
         }

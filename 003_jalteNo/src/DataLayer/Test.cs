@@ -32,6 +32,8 @@ namespace DataLayer
             test.IncompleteMessage = this.incompleteMessage;
             test.PassedMessage = this.passedMessage;
             test.CompletedMessage = this.completedMessage;
+            test.Introduction = this.introduction;
+            test.TimeLimit = this.timeLimit;
             return test;
         }
 
@@ -69,7 +71,7 @@ namespace DataLayer
             set
             {
                 this.questionPool = value;
-                this.NotifyPropertyChanged("questionPool");
+                this.NotifyPropertyChanged("QuestionPool");
             }
         }
 
@@ -85,7 +87,7 @@ namespace DataLayer
                 if (value != this.timeLimit)
                 {
                     this.timeLimit = value;
-                    this.NotifyPropertyChanged("timeLimit");
+                    this.NotifyPropertyChanged("TimeLimit");
                 }
             }
         }
@@ -102,7 +104,7 @@ namespace DataLayer
                 if (value != this.introduction)
                 {
                     this.introduction = value;
-                    this.NotifyPropertyChanged("introduction");
+                    this.NotifyPropertyChanged("Introduction");
                 }
             }
         }
@@ -136,7 +138,7 @@ namespace DataLayer
                 if (value != this.failedMessage)
                 {
                     this.failedMessage = value;
-                    this.NotifyPropertyChanged("FialedMessage");
+                    this.NotifyPropertyChanged("FailedMessage");
                 }
             }
         } 

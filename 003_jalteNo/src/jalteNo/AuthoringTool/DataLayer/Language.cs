@@ -38,7 +38,7 @@ namespace jalteNo.AuthoringTool.DataLayer
             set
             {
                 this.name = value;
-                this.NotifyPropertyChanged("LanguageTitle");
+                this.NotifyPropertyChanged("Title");
             }
         }
 
@@ -85,7 +85,7 @@ namespace jalteNo.AuthoringTool.DataLayer
                 if (value != this.glossary)
                 {
                     this.glossary = value;
-                    this.NotifyPropertyChanged("glossary");
+                    this.NotifyPropertyChanged("Glossary");
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace jalteNo.AuthoringTool.DataLayer
             set
             {
                 this.code = value;
-                this.NotifyPropertyChanged("code");
+                this.NotifyPropertyChanged("Code");
             }
         }
 

@@ -56,10 +56,12 @@ namespace jalteNo.AuthoringTool.DataLayer
             T instance;
             instance = default(T);            
             XmlSerializer Unserializer = new XmlSerializer(typeof(T));
-            System.IO.TextReader reader = new StreamReader(path);
-            object obj = Unserializer.Deserialize(reader);
-            instance = (T)obj; // type cast it to the type that was passed to this serializer
-            reader.Close(); // close the file 
+            using (System.IO.TextReader reader = new StreamReader(path))
+            {
+                object obj = Unserializer.Deserialize(reader);
+                instance = (T)obj; // type cast it to the type that was passed to this serializer
+                reader.Close(); // close the file 
+            }
 
             return instance;
         }

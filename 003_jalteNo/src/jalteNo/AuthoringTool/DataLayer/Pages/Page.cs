@@ -102,7 +102,7 @@ namespace jalteNo.AuthoringTool.DataLayer.Pages
 
             if (this.test != null)
             {
-                page.Test = new global::DataLayer.Test();
+                page.Test = this.test.Clone();
                 if (this.test.QuestionPool != null) 
                 {
                     page.Test.QuestionPool = new List<global::DataLayer.Content.QuestionPool>();
