@@ -37,11 +37,12 @@ namespace jalteNo.AuthoringTool.BaseControls
 
         private void HtmlTextBox_ButtonCustomClick(object sender, EventArgs e)
         {
-            Forms.FrmHtmlEditor form = new Forms.FrmHtmlEditor(false);
-            form.HtmlText = this.Text;
-            if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                this.Text = form.HtmlText;
-            form.Dispose();
+            using (Forms.FrmHtmlEditor form = new Forms.FrmHtmlEditor(false))
+            {
+                form.HtmlText = this.Text;
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    this.Text = form.HtmlText;
+            }
         }
 
         private void InitializeComponent()

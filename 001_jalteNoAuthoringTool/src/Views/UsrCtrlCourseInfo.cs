@@ -31,40 +31,41 @@ namespace jalteNo.AuthoringTool.Views
             try
             {
                 string fileName = string.Empty;
-                FrmHtmlEditor editor = new FrmHtmlEditor(true);
-                if ((sender as DevComponents.DotNetBar.ButtonX).Name == btnEditGlossaryHtml.Name)
+                using (FrmHtmlEditor editor = new FrmHtmlEditor(true))
                 {
-                    fileName = Path.Combine(Globals.ContentFolderPath, "glossary.html");
-                    editor.Text = string.Format(StringResources.EditName, StringResources.TextGlossary);
-                }
-                else if ((sender as DevComponents.DotNetBar.ButtonX).Name == btnEditHelpHtml.Name)
-                {
-                    fileName = Path.Combine(Globals.ContentFolderPath, "help.html");
-                    editor.Text = string.Format(StringResources.EditName, StringResources.TextHelp);
-                }
-                else if ((sender as DevComponents.DotNetBar.ButtonX).Name == btnEditResourcesHtml.Name)
-                {
-                    fileName = Path.Combine(Globals.ContentFolderPath, "resources.html");
-                    editor.Text = string.Format(StringResources.EditName, StringResources.TextResources);
-                }
-
-                if (File.Exists(fileName))
-                {
-                    editor.HtmlText = FileUtil.GetFileContent(fileName);
-                }
-                else
-                {
-                    editor.HtmlText = Resources.StaticResources.GlossaryHelpResourcesTemplate;
-                }
-
-                if (editor.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                {
-                    using (StreamWriter sw = new StreamWriter(fileName))
+                    if ((sender as DevComponents.DotNetBar.ButtonX).Name == btnEditGlossaryHtml.Name)
                     {
-                        sw.Write(editor.HtmlText);
+                        fileName = Path.Combine(Globals.ContentFolderPath, "glossary.html");
+                        editor.Text = string.Format(StringResources.EditName, StringResources.TextGlossary);
+                    }
+                    else if ((sender as DevComponents.DotNetBar.ButtonX).Name == btnEditHelpHtml.Name)
+                    {
+                        fileName = Path.Combine(Globals.ContentFolderPath, "help.html");
+                        editor.Text = string.Format(StringResources.EditName, StringResources.TextHelp);
+                    }
+                    else if ((sender as DevComponents.DotNetBar.ButtonX).Name == btnEditResourcesHtml.Name)
+                    {
+                        fileName = Path.Combine(Globals.ContentFolderPath, "resources.html");
+                        editor.Text = string.Format(StringResources.EditName, StringResources.TextResources);
+                    }
+
+                    if (File.Exists(fileName))
+                    {
+                        editor.HtmlText = FileUtil.GetFileContent(fileName);
+                    }
+                    else
+                    {
+                        editor.HtmlText = Resources.StaticResources.GlossaryHelpResourcesTemplate;
+                    }
+
+                    if (editor.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        using (StreamWriter sw = new StreamWriter(fileName))
+                        {
+                            sw.Write(editor.HtmlText);
+                        }
                     }
                 }
-                editor.Dispose();
             }
             catch (Exception ex)
             {

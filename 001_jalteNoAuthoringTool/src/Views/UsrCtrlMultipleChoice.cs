@@ -59,14 +59,15 @@ namespace jalteNo.AuthoringTool.Views
                 return;
             if (e.ColumnIndex == colEditHtml.Index)
             {
-                var frm = new FrmHtmlEditor(false);
-                frm.HtmlText = (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value;
-                if (frm.ShowDialog() == DialogResult.OK && (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value != frm.HtmlText)
+                using (var frm = new FrmHtmlEditor(false))
                 {
-                    (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value = frm.HtmlText;
-                    PropertyChanged("QMultipleChoiceChoices");
+                    frm.HtmlText = (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value;
+                    if (frm.ShowDialog() == DialogResult.OK && (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value != frm.HtmlText)
+                    {
+                        (dgChoices.Rows[e.RowIndex].DataBoundItem as global::DataLayer.Choice).Value = frm.HtmlText;
+                        PropertyChanged("QMultipleChoiceChoices");
+                    }
                 }
-                frm.Dispose();
             }
             else if (e.ColumnIndex == colCorrect.Index)
             {

@@ -85,17 +85,18 @@ namespace jalteNo.AuthoringTool.Views
                     }
                     if (dgChoices.CurrentCell.ColumnIndex == colEditChoiceHtml.Index && dgChoices.Rows[e.RowIndex].DataBoundItem is Choice)
                     {
-                        FrmHtmlEditor editor = new FrmHtmlEditor(false);
-                        editor.HtmlText = (dgChoices.Rows[e.RowIndex].DataBoundItem as Choice).Value;
-                        if (editor.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        using (FrmHtmlEditor editor = new FrmHtmlEditor(false))
                         {
-                            if ((dgChoices.Rows[e.RowIndex].DataBoundItem as Choice).Value != editor.HtmlText)
+                            editor.HtmlText = (dgChoices.Rows[e.RowIndex].DataBoundItem as Choice).Value;
+                            if (editor.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
-                                (dgChoices.Rows[e.RowIndex].DataBoundItem as Choice).Value = editor.HtmlText;
-                                PropertyChanged("QChoiceChoices");
+                                if ((dgChoices.Rows[e.RowIndex].DataBoundItem as Choice).Value != editor.HtmlText)
+                                {
+                                    (dgChoices.Rows[e.RowIndex].DataBoundItem as Choice).Value = editor.HtmlText;
+                                    PropertyChanged("QChoiceChoices");
+                                }
                             }
                         }
-                        editor.Dispose();
                     }
                 }
             }
@@ -105,17 +106,18 @@ namespace jalteNo.AuthoringTool.Views
                 {
                     if (dgFeedbacks.CurrentCell.ColumnIndex == colEditFeedbackHtml.Index && dgFeedbacks.Rows[e.RowIndex].DataBoundItem is Feedback)
                     {
-                        FrmHtmlEditor editor = new FrmHtmlEditor(false);
-                        editor.HtmlText = (dgFeedbacks.Rows[e.RowIndex].DataBoundItem as Feedback).Value;
-                        if (editor.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        using (FrmHtmlEditor editor = new FrmHtmlEditor(false))
                         {
-                            if ((dgFeedbacks.Rows[e.RowIndex].DataBoundItem as Feedback).Value != editor.HtmlText)
+                            editor.HtmlText = (dgFeedbacks.Rows[e.RowIndex].DataBoundItem as Feedback).Value;
+                            if (editor.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
-                                (dgFeedbacks.Rows[e.RowIndex].DataBoundItem as Feedback).Value = editor.HtmlText;
-                                PropertyChanged("QChoiceChoices");
+                                if ((dgFeedbacks.Rows[e.RowIndex].DataBoundItem as Feedback).Value != editor.HtmlText)
+                                {
+                                    (dgFeedbacks.Rows[e.RowIndex].DataBoundItem as Feedback).Value = editor.HtmlText;
+                                    PropertyChanged("QChoiceChoices");
+                                }
                             }
                         }
-                        editor.Dispose();
                     }
                 }
             }

@@ -82,18 +82,19 @@ namespace jalteNo.AuthoringTool.Views
                     return;                
                 if (e.ColumnIndex == this.colAEditHtml.Index)
                 {
-                    FrmHtmlEditor frmHtmlEditor = new FrmHtmlEditor(false);
-                    frmHtmlEditor.HtmlText = (this.dgColA.Rows[e.RowIndex].DataBoundItem as Choice).Value;
-
-                    if (frmHtmlEditor.ShowDialog() == DialogResult.OK)
+                    using (FrmHtmlEditor frmHtmlEditor = new FrmHtmlEditor(false))
                     {
-                        if ((dgColA.Rows[e.RowIndex].DataBoundItem as Choice).Value != frmHtmlEditor.HtmlText)
+                        frmHtmlEditor.HtmlText = (this.dgColA.Rows[e.RowIndex].DataBoundItem as Choice).Value;
+
+                        if (frmHtmlEditor.ShowDialog() == DialogResult.OK)
                         {
-                            (dgColA.Rows[e.RowIndex].DataBoundItem as Choice).Value = frmHtmlEditor.HtmlText;
-                            PropertyChanged("QMatchingChoicesB");
+                            if ((dgColA.Rows[e.RowIndex].DataBoundItem as Choice).Value != frmHtmlEditor.HtmlText)
+                            {
+                                (dgColA.Rows[e.RowIndex].DataBoundItem as Choice).Value = frmHtmlEditor.HtmlText;
+                                PropertyChanged("QMatchingChoicesB");
+                            }
                         }
                     }
-                    frmHtmlEditor.Dispose();
                 }
             }
             else if (sender.Equals(dgColB))
@@ -103,18 +104,19 @@ namespace jalteNo.AuthoringTool.Views
 
                 if (e.ColumnIndex == this.colBEditHtml.Index)
                 {
-                    FrmHtmlEditor frmHtmlEditor = new FrmHtmlEditor(false);
-                    frmHtmlEditor.HtmlText = (this.dgColB.Rows[e.RowIndex].DataBoundItem as Choice).Value;
-
-                    if (frmHtmlEditor.ShowDialog() == DialogResult.OK)
+                    using (FrmHtmlEditor frmHtmlEditor = new FrmHtmlEditor(false))
                     {
-                        if ((dgColB.Rows[e.RowIndex].DataBoundItem as Choice).Value != frmHtmlEditor.HtmlText)
+                        frmHtmlEditor.HtmlText = (this.dgColB.Rows[e.RowIndex].DataBoundItem as Choice).Value;
+
+                        if (frmHtmlEditor.ShowDialog() == DialogResult.OK)
                         {
-                            (dgColB.Rows[e.RowIndex].DataBoundItem as Choice).Value = frmHtmlEditor.HtmlText;
-                            PropertyChanged("QMatchingChoicesB");
+                            if ((dgColB.Rows[e.RowIndex].DataBoundItem as Choice).Value != frmHtmlEditor.HtmlText)
+                            {
+                                (dgColB.Rows[e.RowIndex].DataBoundItem as Choice).Value = frmHtmlEditor.HtmlText;
+                                PropertyChanged("QMatchingChoicesB");
+                            }
                         }
                     }
-                    frmHtmlEditor.Dispose();
                 }
             }
         }
