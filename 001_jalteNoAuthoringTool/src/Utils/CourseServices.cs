@@ -74,25 +74,25 @@ namespace jalteNo.AuthoringTool.Utils
 
         private static void SavePages(Node node, XmlElement element, XmlDocument doc)
         {
-            foreach (Node var in node.Nodes)
+            foreach (Node childNode in node.Nodes)
             {
-                XmlElement element2 = null;
-                if (var.Tag is Page)
+                XmlElement pageElement = null;
+                if (childNode.Tag is Page)
                 {
-                    Page page = var.Tag as Page;
-                    element2 = doc.CreateElement("page");
-                    element2.SetAttribute("title", page.Title);
-                    element2.SetAttribute("fileName", page.HtmlFileName);
-                    element2.SetAttribute("type", page.PageType.ToString());
-                    element2.SetAttribute("id", page.Id);
-                    element2.SetAttribute("contribute", page.ContributeText);
-                    element2.SetAttribute("contributeScore", page.ContributeScore.ToString());
-                    element2.SetAttribute("contributePercentage", page.ContributePercent.ToString());
-                    element2.SetAttribute("nav", page.NavigationText);
-                    element2.SetAttribute("template", page.Template);
-                    element.AppendChild(element2);
+                    Page page = childNode.Tag as Page;
+                    pageElement = doc.CreateElement("page");
+                    pageElement.SetAttribute("title", page.Title);
+                    pageElement.SetAttribute("fileName", page.HtmlFileName);
+                    pageElement.SetAttribute("type", page.PageType.ToString());
+                    pageElement.SetAttribute("id", page.Id);
+                    pageElement.SetAttribute("contribute", page.ContributeText);
+                    pageElement.SetAttribute("contributeScore", page.ContributeScore.ToString());
+                    pageElement.SetAttribute("contributePercentage", page.ContributePercent.ToString());
+                    pageElement.SetAttribute("nav", page.NavigationText);
+                    pageElement.SetAttribute("template", page.Template);
+                    element.AppendChild(pageElement);
                 }
-                SavePages(var, element2 ?? element, doc);
+                SavePages(childNode, pageElement ?? element, doc);
             }
 
         }
