@@ -34,28 +34,28 @@ namespace DataLayer
       question.Choices = new BindingList<Choice>();
       foreach (Choice choice in this.Choices)
       {
-        Choice mutiChoice = new Choice();
-        mutiChoice.Correct = choice.Correct;
-        mutiChoice.Value = choice.Value;
-        question.Choices.Add(mutiChoice);
+        Choice choiceCopy = new Choice();
+        choiceCopy.Correct = choice.Correct;
+        choiceCopy.Value = choice.Value;
+        question.Choices.Add(choiceCopy);
       }
 
       question.ChoicesA = new BindingList<Choice>();
       foreach (Choice choiceA in this.ChoicesA)
       {
-        Choice mutiChoice = new Choice();
-        mutiChoice.Correct = choiceA.Correct;
-        mutiChoice.Value = choiceA.Value;
-        question.ChoicesA.Add(mutiChoice);
+        Choice choiceCopy = new Choice();
+        choiceCopy.Correct = choiceA.Correct;
+        choiceCopy.Value = choiceA.Value;
+        question.ChoicesA.Add(choiceCopy);
       }
 
       question.ChoicesB = new BindingList<Choice>();
       foreach (Choice choiceB in this.ChoicesB)
       {
-        Choice mutiChoice = new Choice();
-        mutiChoice.Correct = choiceB.Correct;
-        mutiChoice.Value = choiceB.Value;
-        question.ChoicesB.Add(mutiChoice);
+        Choice choiceCopy = new Choice();
+        choiceCopy.Correct = choiceB.Correct;
+        choiceCopy.Value = choiceB.Value;
+        question.ChoicesB.Add(choiceCopy);
       }
 
       question.FeedbackCorrect = this.FeedbackCorrect;
@@ -64,9 +64,9 @@ namespace DataLayer
       question.Feedbacks = new BindingList<Feedback>();
       foreach (Feedback feedback in this.Feedbacks)
       {
-        Feedback mutiFeedback = new Feedback();
-        mutiFeedback.Value = feedback.Value;
-        question.Feedbacks.Add(mutiFeedback);
+        Feedback feedbackCopy = new Feedback();
+        feedbackCopy.Value = feedback.Value;
+        question.Feedbacks.Add(feedbackCopy);
       }
 
       question.Id = this.Id;

@@ -38,8 +38,8 @@ namespace jalteNo.AuthoringTool.DataLayer
       root.SetAttributeNode(attrTimeLimit);
 
       XmlElement nodeIntroduction = doc.CreateElement("introduction");
-      XmlCDataSection cdateIntroduction = doc.CreateCDataSection(test.Introduction);
-      nodeIntroduction.AppendChild(cdateIntroduction);
+      XmlCDataSection cdataIntroduction = doc.CreateCDataSection(test.Introduction);
+      nodeIntroduction.AppendChild(cdataIntroduction);
       root.AppendChild(nodeIntroduction);
 
       XmlElement nodePassedMessage = doc.CreateElement("passedMessage");
