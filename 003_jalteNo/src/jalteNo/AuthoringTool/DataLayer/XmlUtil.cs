@@ -22,9 +22,8 @@ namespace jalteNo.AuthoringTool.DataLayer
                 //we make an instance of an xml serializer for the type T
                 XmlSerializer Serializer = new XmlSerializer(typeof(T));
                 myWriter = new StreamWriter(filePath);
-                System.IO.TextWriter realWrtier = myWriter;
                 //we serialize the object
-                Serializer.Serialize(realWrtier, obj);
+                Serializer.Serialize(myWriter, obj);
                 //we close the file stream   
                 myWriter.Close();
             }
@@ -58,8 +57,7 @@ namespace jalteNo.AuthoringTool.DataLayer
             XmlSerializer Unserializer = new XmlSerializer(typeof(T));
             using (System.IO.TextReader reader = new StreamReader(path))
             {
-                object obj = Unserializer.Deserialize(reader);
-                instance = (T)obj; // type cast it to the type that was passed to this serializer
+                instance = (T)Unserializer.Deserialize(reader); // type cast it to the type that was passed to this serializer
                 reader.Close(); // close the file 
             }
 
