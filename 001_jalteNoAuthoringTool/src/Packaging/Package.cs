@@ -15,7 +15,7 @@ namespace jalteNo.AuthoringTool.Packaging
 
            if (!Directory.Exists(sourceFolder))
            {
-               throw new Exception(string.Format(Resources.StringResources.Scorm12SourceDirNotExists, sourceFolder));
+               throw new Exception(string.Format(Resources.StringResources.ScormSourceDirNotExists, sourceFolder));
            }
            if (!Directory.Exists(Globals.CourseFolderPath))
            {
